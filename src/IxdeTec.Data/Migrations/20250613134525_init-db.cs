@@ -11,10 +11,6 @@ namespace IxdeTec.Data.Migrations
     [Migration("20250613134525_init-db")]
     public partial class initdb : Migration
     {
-        public initdb()
-        {
-        }
-
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
